@@ -474,6 +474,453 @@ namespace NationalInstruments.FlexLogger.Automation.Protocols {
       }
     }
   }
+
+  internal sealed class GetDoubleChannelValueResponse : pb::IMessage<GetDoubleChannelValueResponse> {
+    private static readonly pb::MessageParser<GetDoubleChannelValueResponse> _parser = new pb::MessageParser<GetDoubleChannelValueResponse>(() => new GetDoubleChannelValueResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetDoubleChannelValueResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.ChannelSpecificationDocumentReflection.Descriptor.MessageTypes[3]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetDoubleChannelValueResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetDoubleChannelValueResponse(GetDoubleChannelValueResponse other) : this() {
+      valueTimestamp_ = other.valueTimestamp_ != null ? other.valueTimestamp_.Clone() : null;
+      channelValue_ = other.channelValue_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetDoubleChannelValueResponse Clone() {
+      return new GetDoubleChannelValueResponse(this);
+    }
+
+    /// <summary>Field number for the "value_timestamp" field.</summary>
+    public const int ValueTimestampFieldNumber = 1;
+    private global::Google.Protobuf.WellKnownTypes.Timestamp valueTimestamp_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::Google.Protobuf.WellKnownTypes.Timestamp ValueTimestamp {
+      get { return valueTimestamp_; }
+      set {
+        valueTimestamp_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "channel_value" field.</summary>
+    public const int ChannelValueFieldNumber = 2;
+    private double channelValue_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public double ChannelValue {
+      get { return channelValue_; }
+      set {
+        channelValue_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetDoubleChannelValueResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetDoubleChannelValueResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(ValueTimestamp, other.ValueTimestamp)) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ChannelValue, other.ChannelValue)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (valueTimestamp_ != null) hash ^= ValueTimestamp.GetHashCode();
+      if (ChannelValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ChannelValue);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (valueTimestamp_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(ValueTimestamp);
+      }
+      if (ChannelValue != 0D) {
+        output.WriteRawTag(17);
+        output.WriteDouble(ChannelValue);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (valueTimestamp_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(ValueTimestamp);
+      }
+      if (ChannelValue != 0D) {
+        size += 1 + 8;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetDoubleChannelValueResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.valueTimestamp_ != null) {
+        if (valueTimestamp_ == null) {
+          valueTimestamp_ = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+        }
+        ValueTimestamp.MergeFrom(other.ValueTimestamp);
+      }
+      if (other.ChannelValue != 0D) {
+        ChannelValue = other.ChannelValue;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (valueTimestamp_ == null) {
+              valueTimestamp_ = new global::Google.Protobuf.WellKnownTypes.Timestamp();
+            }
+            input.ReadMessage(valueTimestamp_);
+            break;
+          }
+          case 17: {
+            ChannelValue = input.ReadDouble();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class SetDoubleChannelValueRequest : pb::IMessage<SetDoubleChannelValueRequest> {
+    private static readonly pb::MessageParser<SetDoubleChannelValueRequest> _parser = new pb::MessageParser<SetDoubleChannelValueRequest>(() => new SetDoubleChannelValueRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<SetDoubleChannelValueRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.ChannelSpecificationDocumentReflection.Descriptor.MessageTypes[4]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetDoubleChannelValueRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetDoubleChannelValueRequest(SetDoubleChannelValueRequest other) : this() {
+      documentIdentifier_ = other.documentIdentifier_ != null ? other.documentIdentifier_.Clone() : null;
+      channelName_ = other.channelName_;
+      channelValue_ = other.channelValue_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetDoubleChannelValueRequest Clone() {
+      return new SetDoubleChannelValueRequest(this);
+    }
+
+    /// <summary>Field number for the "document_identifier" field.</summary>
+    public const int DocumentIdentifierFieldNumber = 1;
+    private global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier documentIdentifier_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier DocumentIdentifier {
+      get { return documentIdentifier_; }
+      set {
+        documentIdentifier_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "channel_name" field.</summary>
+    public const int ChannelNameFieldNumber = 2;
+    private string channelName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public string ChannelName {
+      get { return channelName_; }
+      set {
+        channelName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    /// <summary>Field number for the "channel_value" field.</summary>
+    public const int ChannelValueFieldNumber = 3;
+    private double channelValue_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public double ChannelValue {
+      get { return channelValue_; }
+      set {
+        channelValue_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as SetDoubleChannelValueRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(SetDoubleChannelValueRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(DocumentIdentifier, other.DocumentIdentifier)) return false;
+      if (ChannelName != other.ChannelName) return false;
+      if (!pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.Equals(ChannelValue, other.ChannelValue)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (documentIdentifier_ != null) hash ^= DocumentIdentifier.GetHashCode();
+      if (ChannelName.Length != 0) hash ^= ChannelName.GetHashCode();
+      if (ChannelValue != 0D) hash ^= pbc::ProtobufEqualityComparers.BitwiseDoubleEqualityComparer.GetHashCode(ChannelValue);
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (documentIdentifier_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(DocumentIdentifier);
+      }
+      if (ChannelName.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(ChannelName);
+      }
+      if (ChannelValue != 0D) {
+        output.WriteRawTag(25);
+        output.WriteDouble(ChannelValue);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (documentIdentifier_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentIdentifier);
+      }
+      if (ChannelName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ChannelName);
+      }
+      if (ChannelValue != 0D) {
+        size += 1 + 8;
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(SetDoubleChannelValueRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.documentIdentifier_ != null) {
+        if (documentIdentifier_ == null) {
+          documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+        }
+        DocumentIdentifier.MergeFrom(other.DocumentIdentifier);
+      }
+      if (other.ChannelName.Length != 0) {
+        ChannelName = other.ChannelName;
+      }
+      if (other.ChannelValue != 0D) {
+        ChannelValue = other.ChannelValue;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (documentIdentifier_ == null) {
+              documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+            }
+            input.ReadMessage(documentIdentifier_);
+            break;
+          }
+          case 18: {
+            ChannelName = input.ReadString();
+            break;
+          }
+          case 25: {
+            ChannelValue = input.ReadDouble();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class SetDoubleChannelValueResponse : pb::IMessage<SetDoubleChannelValueResponse> {
+    private static readonly pb::MessageParser<SetDoubleChannelValueResponse> _parser = new pb::MessageParser<SetDoubleChannelValueResponse>(() => new SetDoubleChannelValueResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<SetDoubleChannelValueResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.ChannelSpecificationDocumentReflection.Descriptor.MessageTypes[5]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetDoubleChannelValueResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetDoubleChannelValueResponse(SetDoubleChannelValueResponse other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetDoubleChannelValueResponse Clone() {
+      return new SetDoubleChannelValueResponse(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as SetDoubleChannelValueResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(SetDoubleChannelValueResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(SetDoubleChannelValueResponse other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+        }
+      }
+    }
+
+  }
+
   #endregion
 
 }

@@ -729,6 +729,1336 @@ namespace NationalInstruments.FlexLogger.Automation.Protocols {
 
   }
 
+  internal sealed class GetTestPropertyRequest : pb::IMessage<GetTestPropertyRequest> {
+    private static readonly pb::MessageParser<GetTestPropertyRequest> _parser = new pb::MessageParser<GetTestPropertyRequest>(() => new GetTestPropertyRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetTestPropertyRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[11]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetTestPropertyRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetTestPropertyRequest(GetTestPropertyRequest other) : this() {
+      documentIdentifier_ = other.documentIdentifier_ != null ? other.documentIdentifier_.Clone() : null;
+      propertyName_ = other.propertyName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetTestPropertyRequest Clone() {
+      return new GetTestPropertyRequest(this);
+    }
+
+    /// <summary>Field number for the "document_identifier" field.</summary>
+    public const int DocumentIdentifierFieldNumber = 1;
+    private global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier documentIdentifier_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier DocumentIdentifier {
+      get { return documentIdentifier_; }
+      set {
+        documentIdentifier_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "property_name" field.</summary>
+    public const int PropertyNameFieldNumber = 2;
+    private string propertyName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public string PropertyName {
+      get { return propertyName_; }
+      set {
+        propertyName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetTestPropertyRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetTestPropertyRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(DocumentIdentifier, other.DocumentIdentifier)) return false;
+      if (PropertyName != other.PropertyName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (documentIdentifier_ != null) hash ^= DocumentIdentifier.GetHashCode();
+      if (PropertyName.Length != 0) hash ^= PropertyName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (documentIdentifier_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(DocumentIdentifier);
+      }
+      if (PropertyName.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(PropertyName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (documentIdentifier_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentIdentifier);
+      }
+      if (PropertyName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PropertyName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetTestPropertyRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.documentIdentifier_ != null) {
+        if (documentIdentifier_ == null) {
+          documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+        }
+        DocumentIdentifier.MergeFrom(other.DocumentIdentifier);
+      }
+      if (other.PropertyName.Length != 0) {
+        PropertyName = other.PropertyName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (documentIdentifier_ == null) {
+              documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+            }
+            input.ReadMessage(documentIdentifier_);
+            break;
+          }
+          case 18: {
+            PropertyName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class GetTestPropertyResponse : pb::IMessage<GetTestPropertyResponse> {
+    private static readonly pb::MessageParser<GetTestPropertyResponse> _parser = new pb::MessageParser<GetTestPropertyResponse>(() => new GetTestPropertyResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetTestPropertyResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[12]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetTestPropertyResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetTestPropertyResponse(GetTestPropertyResponse other) : this() {
+      testProperty_ = other.testProperty_ != null ? other.testProperty_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetTestPropertyResponse Clone() {
+      return new GetTestPropertyResponse(this);
+    }
+
+    /// <summary>Field number for the "test_property" field.</summary>
+    public const int TestPropertyFieldNumber = 1;
+    private global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty testProperty_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty TestProperty {
+      get { return testProperty_; }
+      set {
+        testProperty_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetTestPropertyResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetTestPropertyResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(TestProperty, other.TestProperty)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (testProperty_ != null) hash ^= TestProperty.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (testProperty_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(TestProperty);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (testProperty_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(TestProperty);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetTestPropertyResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.testProperty_ != null) {
+        if (testProperty_ == null) {
+          testProperty_ = new global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty();
+        }
+        TestProperty.MergeFrom(other.TestProperty);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (testProperty_ == null) {
+              testProperty_ = new global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty();
+            }
+            input.ReadMessage(testProperty_);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class SetTestPropertyRequest : pb::IMessage<SetTestPropertyRequest> {
+    private static readonly pb::MessageParser<SetTestPropertyRequest> _parser = new pb::MessageParser<SetTestPropertyRequest>(() => new SetTestPropertyRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<SetTestPropertyRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[13]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetTestPropertyRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetTestPropertyRequest(SetTestPropertyRequest other) : this() {
+      documentIdentifier_ = other.documentIdentifier_ != null ? other.documentIdentifier_.Clone() : null;
+      testProperty_ = other.testProperty_ != null ? other.testProperty_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetTestPropertyRequest Clone() {
+      return new SetTestPropertyRequest(this);
+    }
+
+    /// <summary>Field number for the "document_identifier" field.</summary>
+    public const int DocumentIdentifierFieldNumber = 1;
+    private global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier documentIdentifier_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier DocumentIdentifier {
+      get { return documentIdentifier_; }
+      set {
+        documentIdentifier_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "test_property" field.</summary>
+    public const int TestPropertyFieldNumber = 2;
+    private global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty testProperty_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty TestProperty {
+      get { return testProperty_; }
+      set {
+        testProperty_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as SetTestPropertyRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(SetTestPropertyRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(DocumentIdentifier, other.DocumentIdentifier)) return false;
+      if (!object.Equals(TestProperty, other.TestProperty)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (documentIdentifier_ != null) hash ^= DocumentIdentifier.GetHashCode();
+      if (testProperty_ != null) hash ^= TestProperty.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (documentIdentifier_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(DocumentIdentifier);
+      }
+      if (testProperty_ != null) {
+        output.WriteRawTag(18);
+        output.WriteMessage(TestProperty);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (documentIdentifier_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentIdentifier);
+      }
+      if (testProperty_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(TestProperty);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(SetTestPropertyRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.documentIdentifier_ != null) {
+        if (documentIdentifier_ == null) {
+          documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+        }
+        DocumentIdentifier.MergeFrom(other.DocumentIdentifier);
+      }
+      if (other.testProperty_ != null) {
+        if (testProperty_ == null) {
+          testProperty_ = new global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty();
+        }
+        TestProperty.MergeFrom(other.TestProperty);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (documentIdentifier_ == null) {
+              documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+            }
+            input.ReadMessage(documentIdentifier_);
+            break;
+          }
+          case 18: {
+            if (testProperty_ == null) {
+              testProperty_ = new global::NationalInstruments.FlexLogger.Automation.Protocols.TestProperty();
+            }
+            input.ReadMessage(testProperty_);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class SetTestPropertyResponse : pb::IMessage<SetTestPropertyResponse> {
+    private static readonly pb::MessageParser<SetTestPropertyResponse> _parser = new pb::MessageParser<SetTestPropertyResponse>(() => new SetTestPropertyResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<SetTestPropertyResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[14]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetTestPropertyResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetTestPropertyResponse(SetTestPropertyResponse other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public SetTestPropertyResponse Clone() {
+      return new SetTestPropertyResponse(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as SetTestPropertyResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(SetTestPropertyResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(SetTestPropertyResponse other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+        }
+      }
+    }
+
+  }
+
+  internal sealed class RemoveTestPropertyRequest : pb::IMessage<RemoveTestPropertyRequest> {
+    private static readonly pb::MessageParser<RemoveTestPropertyRequest> _parser = new pb::MessageParser<RemoveTestPropertyRequest>(() => new RemoveTestPropertyRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<RemoveTestPropertyRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[15]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RemoveTestPropertyRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RemoveTestPropertyRequest(RemoveTestPropertyRequest other) : this() {
+      documentIdentifier_ = other.documentIdentifier_ != null ? other.documentIdentifier_.Clone() : null;
+      propertyName_ = other.propertyName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RemoveTestPropertyRequest Clone() {
+      return new RemoveTestPropertyRequest(this);
+    }
+
+    /// <summary>Field number for the "document_identifier" field.</summary>
+    public const int DocumentIdentifierFieldNumber = 1;
+    private global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier documentIdentifier_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier DocumentIdentifier {
+      get { return documentIdentifier_; }
+      set {
+        documentIdentifier_ = value;
+      }
+    }
+
+    /// <summary>Field number for the "property_name" field.</summary>
+    public const int PropertyNameFieldNumber = 2;
+    private string propertyName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public string PropertyName {
+      get { return propertyName_; }
+      set {
+        propertyName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as RemoveTestPropertyRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(RemoveTestPropertyRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(DocumentIdentifier, other.DocumentIdentifier)) return false;
+      if (PropertyName != other.PropertyName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (documentIdentifier_ != null) hash ^= DocumentIdentifier.GetHashCode();
+      if (PropertyName.Length != 0) hash ^= PropertyName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (documentIdentifier_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(DocumentIdentifier);
+      }
+      if (PropertyName.Length != 0) {
+        output.WriteRawTag(18);
+        output.WriteString(PropertyName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (documentIdentifier_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentIdentifier);
+      }
+      if (PropertyName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(PropertyName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(RemoveTestPropertyRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.documentIdentifier_ != null) {
+        if (documentIdentifier_ == null) {
+          documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+        }
+        DocumentIdentifier.MergeFrom(other.DocumentIdentifier);
+      }
+      if (other.PropertyName.Length != 0) {
+        PropertyName = other.PropertyName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (documentIdentifier_ == null) {
+              documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+            }
+            input.ReadMessage(documentIdentifier_);
+            break;
+          }
+          case 18: {
+            PropertyName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class RemoveTestPropertyResponse : pb::IMessage<RemoveTestPropertyResponse> {
+    private static readonly pb::MessageParser<RemoveTestPropertyResponse> _parser = new pb::MessageParser<RemoveTestPropertyResponse>(() => new RemoveTestPropertyResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<RemoveTestPropertyResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[16]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RemoveTestPropertyResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RemoveTestPropertyResponse(RemoveTestPropertyResponse other) : this() {
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public RemoveTestPropertyResponse Clone() {
+      return new RemoveTestPropertyResponse(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as RemoveTestPropertyResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(RemoveTestPropertyResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(RemoveTestPropertyResponse other) {
+      if (other == null) {
+        return;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+        }
+      }
+    }
+
+  }
+
+  internal sealed class GetResolvedLogFileBasePathRequest : pb::IMessage<GetResolvedLogFileBasePathRequest> {
+    private static readonly pb::MessageParser<GetResolvedLogFileBasePathRequest> _parser = new pb::MessageParser<GetResolvedLogFileBasePathRequest>(() => new GetResolvedLogFileBasePathRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetResolvedLogFileBasePathRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[17]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileBasePathRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileBasePathRequest(GetResolvedLogFileBasePathRequest other) : this() {
+      documentIdentifier_ = other.documentIdentifier_ != null ? other.documentIdentifier_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileBasePathRequest Clone() {
+      return new GetResolvedLogFileBasePathRequest(this);
+    }
+
+    /// <summary>Field number for the "document_identifier" field.</summary>
+    public const int DocumentIdentifierFieldNumber = 1;
+    private global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier documentIdentifier_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier DocumentIdentifier {
+      get { return documentIdentifier_; }
+      set {
+        documentIdentifier_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetResolvedLogFileBasePathRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetResolvedLogFileBasePathRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(DocumentIdentifier, other.DocumentIdentifier)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (documentIdentifier_ != null) hash ^= DocumentIdentifier.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (documentIdentifier_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(DocumentIdentifier);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (documentIdentifier_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentIdentifier);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetResolvedLogFileBasePathRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.documentIdentifier_ != null) {
+        if (documentIdentifier_ == null) {
+          documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+        }
+        DocumentIdentifier.MergeFrom(other.DocumentIdentifier);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (documentIdentifier_ == null) {
+              documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+            }
+            input.ReadMessage(documentIdentifier_);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class GetResolvedLogFileBasePathResponse : pb::IMessage<GetResolvedLogFileBasePathResponse> {
+    private static readonly pb::MessageParser<GetResolvedLogFileBasePathResponse> _parser = new pb::MessageParser<GetResolvedLogFileBasePathResponse>(() => new GetResolvedLogFileBasePathResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetResolvedLogFileBasePathResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[18]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileBasePathResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileBasePathResponse(GetResolvedLogFileBasePathResponse other) : this() {
+      resolvedLogFileBasePath_ = other.resolvedLogFileBasePath_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileBasePathResponse Clone() {
+      return new GetResolvedLogFileBasePathResponse(this);
+    }
+
+    /// <summary>Field number for the "resolved_log_file_base_path" field.</summary>
+    public const int ResolvedLogFileBasePathFieldNumber = 1;
+    private string resolvedLogFileBasePath_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public string ResolvedLogFileBasePath {
+      get { return resolvedLogFileBasePath_; }
+      set {
+        resolvedLogFileBasePath_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetResolvedLogFileBasePathResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetResolvedLogFileBasePathResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ResolvedLogFileBasePath != other.ResolvedLogFileBasePath) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ResolvedLogFileBasePath.Length != 0) hash ^= ResolvedLogFileBasePath.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ResolvedLogFileBasePath.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ResolvedLogFileBasePath);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (ResolvedLogFileBasePath.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ResolvedLogFileBasePath);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetResolvedLogFileBasePathResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ResolvedLogFileBasePath.Length != 0) {
+        ResolvedLogFileBasePath = other.ResolvedLogFileBasePath;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            ResolvedLogFileBasePath = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class GetResolvedLogFileNameRequest : pb::IMessage<GetResolvedLogFileNameRequest> {
+    private static readonly pb::MessageParser<GetResolvedLogFileNameRequest> _parser = new pb::MessageParser<GetResolvedLogFileNameRequest>(() => new GetResolvedLogFileNameRequest());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetResolvedLogFileNameRequest> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[19]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileNameRequest() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileNameRequest(GetResolvedLogFileNameRequest other) : this() {
+      documentIdentifier_ = other.documentIdentifier_ != null ? other.documentIdentifier_.Clone() : null;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileNameRequest Clone() {
+      return new GetResolvedLogFileNameRequest(this);
+    }
+
+    /// <summary>Field number for the "document_identifier" field.</summary>
+    public const int DocumentIdentifierFieldNumber = 1;
+    private global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier documentIdentifier_;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier DocumentIdentifier {
+      get { return documentIdentifier_; }
+      set {
+        documentIdentifier_ = value;
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetResolvedLogFileNameRequest);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetResolvedLogFileNameRequest other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (!object.Equals(DocumentIdentifier, other.DocumentIdentifier)) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (documentIdentifier_ != null) hash ^= DocumentIdentifier.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (documentIdentifier_ != null) {
+        output.WriteRawTag(10);
+        output.WriteMessage(DocumentIdentifier);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (documentIdentifier_ != null) {
+        size += 1 + pb::CodedOutputStream.ComputeMessageSize(DocumentIdentifier);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetResolvedLogFileNameRequest other) {
+      if (other == null) {
+        return;
+      }
+      if (other.documentIdentifier_ != null) {
+        if (documentIdentifier_ == null) {
+          documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+        }
+        DocumentIdentifier.MergeFrom(other.DocumentIdentifier);
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            if (documentIdentifier_ == null) {
+              documentIdentifier_ = new global::NationalInstruments.DiagramSdk.Automation.Protocols.ElementIdentifier();
+            }
+            input.ReadMessage(documentIdentifier_);
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
+  internal sealed class GetResolvedLogFileNameResponse : pb::IMessage<GetResolvedLogFileNameResponse> {
+    private static readonly pb::MessageParser<GetResolvedLogFileNameResponse> _parser = new pb::MessageParser<GetResolvedLogFileNameResponse>(() => new GetResolvedLogFileNameResponse());
+    private pb::UnknownFieldSet _unknownFields;
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pb::MessageParser<GetResolvedLogFileNameResponse> Parser { get { return _parser; } }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public static pbr::MessageDescriptor Descriptor {
+      get { return global::NationalInstruments.FlexLogger.Automation.Protocols.LoggingSpecificationDocumentReflection.Descriptor.MessageTypes[20]; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    pbr::MessageDescriptor pb::IMessage.Descriptor {
+      get { return Descriptor; }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileNameResponse() {
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileNameResponse(GetResolvedLogFileNameResponse other) : this() {
+      resolvedLogFileName_ = other.resolvedLogFileName_;
+      _unknownFields = pb::UnknownFieldSet.Clone(other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public GetResolvedLogFileNameResponse Clone() {
+      return new GetResolvedLogFileNameResponse(this);
+    }
+
+    /// <summary>Field number for the "resolved_log_file_name" field.</summary>
+    public const int ResolvedLogFileNameFieldNumber = 1;
+    private string resolvedLogFileName_ = "";
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public string ResolvedLogFileName {
+      get { return resolvedLogFileName_; }
+      set {
+        resolvedLogFileName_ = pb::ProtoPreconditions.CheckNotNull(value, "value");
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override bool Equals(object other) {
+      return Equals(other as GetResolvedLogFileNameResponse);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public bool Equals(GetResolvedLogFileNameResponse other) {
+      if (ReferenceEquals(other, null)) {
+        return false;
+      }
+      if (ReferenceEquals(other, this)) {
+        return true;
+      }
+      if (ResolvedLogFileName != other.ResolvedLogFileName) return false;
+      return Equals(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override int GetHashCode() {
+      int hash = 1;
+      if (ResolvedLogFileName.Length != 0) hash ^= ResolvedLogFileName.GetHashCode();
+      if (_unknownFields != null) {
+        hash ^= _unknownFields.GetHashCode();
+      }
+      return hash;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public override string ToString() {
+      return pb::JsonFormatter.ToDiagnosticString(this);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void WriteTo(pb::CodedOutputStream output) {
+      if (ResolvedLogFileName.Length != 0) {
+        output.WriteRawTag(10);
+        output.WriteString(ResolvedLogFileName);
+      }
+      if (_unknownFields != null) {
+        _unknownFields.WriteTo(output);
+      }
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public int CalculateSize() {
+      int size = 0;
+      if (ResolvedLogFileName.Length != 0) {
+        size += 1 + pb::CodedOutputStream.ComputeStringSize(ResolvedLogFileName);
+      }
+      if (_unknownFields != null) {
+        size += _unknownFields.CalculateSize();
+      }
+      return size;
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(GetResolvedLogFileNameResponse other) {
+      if (other == null) {
+        return;
+      }
+      if (other.ResolvedLogFileName.Length != 0) {
+        ResolvedLogFileName = other.ResolvedLogFileName;
+      }
+      _unknownFields = pb::UnknownFieldSet.MergeFrom(_unknownFields, other._unknownFields);
+    }
+
+    [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    public void MergeFrom(pb::CodedInputStream input) {
+      uint tag;
+      while ((tag = input.ReadTag()) != 0) {
+        switch(tag) {
+          default:
+            _unknownFields = pb::UnknownFieldSet.MergeFieldFrom(_unknownFields, input);
+            break;
+          case 10: {
+            ResolvedLogFileName = input.ReadString();
+            break;
+          }
+        }
+      }
+    }
+
+  }
+
   #endregion
 
 }
