@@ -2,7 +2,7 @@ using Google.Protobuf.WellKnownTypes;
 using Grpc.Core;
 using NationalInstruments.Core.Automation.Server;
 using NationalInstruments.FlexLogger.Automation.Protocols;
-using NationalInstruments.FlexLogger.Automation.Protocols.ChannelSpecificationDocument;
+using static NationalInstruments.FlexLogger.Automation.Protocols.ChannelSpecificationDocument;
 using NationalInstruments.FlexLogger.Automation.Server.Resources;
 using NationalInstruments.Hmi.Core.Services;
 using NationalInstruments.Hmi.Core.SystemReflection;

@@ -2,8 +2,6 @@
 
 namespace NationalInstruments.FlexLogger.Automation.Server
 {
-	using NationalInstruments.FlexLogger.Core;
-
 	using NationalInstruments.Core.Automation.Server;
 
 	/// <summary>

@@ -183,7 +183,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server.Resources {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to The test property name contains invalid characters..
+        ///   Looks up a localized string similar to The test property name contains invalid characters. These characters are not allowed: {0}.
         /// </summary>
         internal static string LoggingSpecificationDocument_SetTestProperty_TestPropertyNameContainsInvalidCharacter {
             get {
