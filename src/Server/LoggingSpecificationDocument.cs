@@ -16,6 +16,14 @@ using LumberjackLoggingSpecificationDocument = NationalInstruments.Lumberjack.Co
 namespace NationalInstruments.FlexLogger.Automation.Server
 {
     /// <summary>
+    /// Creates the gRPC service definition for the service.
+    /// </summary>
+    [ExportAutomationServiceFactory]
+    internal sealed class LoggingSpecificationDocumentFactory : FlexLoggerServiceDefinitionFactory<LoggingSpecificationDocument>
+    {
+    }
+
+    /// <summary>
     /// gRPC service that exposes the LoggingSpecification data model from the protocols project.
     /// </summary>
     internal sealed class LoggingSpecificationDocument : Protocols.LoggingSpecificationDocument.LoggingSpecificationDocumentBase, IAutomationService
