@@ -12,7 +12,7 @@ namespace Automation.Tests
     internal sealed class TestHost : IDisposable
     {
         private readonly Channel _channel;
-        private readonly string _folder = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+        public string Folder { get; } = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
 
         public TestHost()
         {
@@ -43,12 +43,12 @@ namespace Automation.Tests
         /// <summary>Writes demo.flxproj with that JSON (and the screen files) to a new folder; gives its path.</summary>
         public string WriteProject(string json, params string[] screens)
         {
-            Directory.CreateDirectory(_folder);
+            Directory.CreateDirectory(Folder);
             foreach (var screen in screens)
             {
-                File.WriteAllText(Path.Combine(_folder, screen), "");
+                File.WriteAllText(Path.Combine(Folder, screen), "");
             }
-            var path = Path.Combine(_folder, "demo.flxproj");
+            var path = Path.Combine(Folder, "demo.flxproj");
             File.WriteAllText(path, json);
             return path;
         }
@@ -70,9 +70,9 @@ namespace Automation.Tests
         {
             _channel.ShutdownAsync().Wait();
             Server.StopAsync().Wait();
-            if (Directory.Exists(_folder))
+            if (Directory.Exists(Folder))
             {
-                Directory.Delete(_folder, recursive: true);
+                Directory.Delete(Folder, recursive: true);
             }
         }
     }
