@@ -63,10 +63,15 @@ namespace NationalInstruments.FlexLogger.Automation.Server
 
             // The note is stamped with the server's clock when it is sent, not when the client
             // sent it.
-            await Context.FirstHost.GetLoggingSpecificationDefinitionEnvoyServices().SendUserNoteAsync(new UserNotesParameter(PrecisionDateTime.Now, request.Note));
-            // If sending throws, this release is never reached and the delay request stays in
-            // place.
-            testSession.NotifyCanStopTestSession();
+            try
+            {
+                await Context.FirstHost.GetLoggingSpecificationDefinitionEnvoyServices().SendUserNoteAsync(new UserNotesParameter(PrecisionDateTime.Now, request.Note));
+            }
+            finally
+            {
+                // Released even if sending throws, so the session can still stop.
+                testSession.NotifyCanStopTestSession();
+            }
 
             return new AddNoteResponse();
         }
