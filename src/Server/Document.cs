@@ -4,7 +4,7 @@ using Grpc.Core;
 using NationalInstruments.Core.Automation.Server;
 using NationalInstruments.DiagramSdk.Automation.Server;
 using NationalInstruments.Shell;
-using shell = NationalInstruments.FlexLogger.Automation.Protocols.Document;
+using flexloggerDocument = NationalInstruments.FlexLogger.Automation.Protocols.Document;
 using NationalInstruments.FlexLogger.Automation.Protocols;
 
 namespace NationalInstruments.FlexLogger.Automation.Server
@@ -20,7 +20,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
     /// <summary>
     /// Implements the Document service.
     /// </summary>
-    internal sealed class Document : shell.DocumentBase, IAutomationService
+    internal sealed class Document : flexloggerDocument.DocumentBase, IAutomationService
     {
         /// <summary>
         /// Create a new <see cref="Document"/> instance.

@@ -43,7 +43,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
         [RequiresUIThread]
         public override async Task<GetLogFileBasePathResponse> GetLogFileBasePath(GetLogFileBasePathRequest request, ServerCallContext context)
         {
-            LumberjackLoggingSpecificationDocument automationDocument = await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier);
+            LumberjackLoggingSpecificationDocument automationDocument = await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier);
             GetLogFileBasePathResponse response = new GetLogFileBasePathResponse();
             LoggingSpecificationDefinition loggingSpecificationDefinition = automationDocument.LoggingSpecificationDefinition;
             // The read lock covers only the model access. The response object is built outside it.
@@ -58,7 +58,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
         [RequiresUIThread]
         public override async Task<GetResolvedLogFileBasePathResponse> GetResolvedLogFileBasePath(GetResolvedLogFileBasePathRequest request, ServerCallContext context)
         {
-            LumberjackLoggingSpecificationDocument automationDocument = await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier);
+            LumberjackLoggingSpecificationDocument automationDocument = await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier);
             GetResolvedLogFileBasePathResponse response = new GetResolvedLogFileBasePathResponse();
             LoggingSpecificationDefinition loggingSpecificationDefinition = automationDocument.LoggingSpecificationDefinition;
             using (loggingSpecificationDefinition.AcquireModelReadLock())
@@ -99,31 +99,30 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 // Each validator message is appended after a single space. For example, a
                 // formatted message "M" with errors "e1" and "e2" becomes "M e1 e2". With no
                 // errors this line is never reached.
-                errorString = logFileBasePathErrors.Aggregate(errorString, (current, logFileNameError) => current + " " + logFileNameError);
+                errorString = logFileBasePathErrors.Aggregate(errorString, (current, logFileBasePathError) => current + " " + logFileBasePathError);
                 throw new RpcException(new Status(StatusCode.InvalidArgument, errorString));
             }
             
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             // If anything throws before Commit, the transaction is disposed without being
             // committed.
             using (var transactionInProgress = definition.TransactionManager.BeginTransaction("SetLogFileBasePath via automation"))
             {
-                var tdmsLoggingModelNormalizationHelper = GetTdmsLoggingModel(definition);
+                var tdmsLoggingModel = GetTdmsLoggingModel(definition);
                 // The stored value is the normalized form, so a later GetLogFileBasePath may not
                 // return the exact string sent here.
-                tdmsLoggingModelNormalizationHelper.SetNormalizedLogFileBasePath(request.LogFileBasePath);
+                tdmsLoggingModel.SetNormalizedLogFileBasePath(request.LogFileBasePath);
                 transactionInProgress.Commit();
             }
             
-            SetLogFileBasePathResponse response = new SetLogFileBasePathResponse();
-            return response;
+            return new SetLogFileBasePathResponse();
         }
 
         /// <inheritdoc />
         [RequiresUIThread]
         public override async Task<GetLogFileNameResponse> GetLogFileName(GetLogFileNameRequest request, ServerCallContext context)
         {
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             GetLogFileNameResponse response = new GetLogFileNameResponse();
             using (definition.AcquireModelReadLock())
             {
@@ -136,7 +135,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
         public override async Task<GetResolvedLogFileNameResponse> GetResolvedLogFileName(GetResolvedLogFileNameRequest request, ServerCallContext context)
         {
             LoggingSpecificationDefinition definition = 
-                (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+                (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             var response = new GetResolvedLogFileNameResponse();
             using (definition.AcquireModelReadLock())
             {
@@ -178,25 +177,24 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 throw new RpcException(new Status(StatusCode.InvalidArgument, errorString));
             }
             
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             using (var transactionInProgress = definition.TransactionManager.BeginTransaction("SetLogFileName via automation"))
             {
-                var tdmsLoggingModelNormalizationHelper = GetTdmsLoggingModel(definition);
+                var tdmsLoggingModel = GetTdmsLoggingModel(definition);
                 // The name is normalized before it is stored, so reads can differ from the request
                 // text.
-                tdmsLoggingModelNormalizationHelper.SetNormalizedLogFileName(request.LogFileName);
+                tdmsLoggingModel.SetNormalizedLogFileName(request.LogFileName);
                 transactionInProgress.Commit();
             }
             
-            SetLogFileNameResponse response = new SetLogFileNameResponse();
-            return response;
+            return new SetLogFileNameResponse();
         }
 
         /// <inheritdoc />
         [RequiresUIThread]
         public override async Task<GetTestPropertiesResponse> GetTestProperties(GetTestPropertiesRequest request, ServerCallContext context)
         {
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             GetTestPropertiesResponse response = new GetTestPropertiesResponse();
             // The read lock is held for the whole enumeration, so the list is built from one
             // consistent state of the model.
@@ -222,7 +220,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
         [RequiresUIThread]
         public override async Task<GetTestPropertyResponse> GetTestProperty(GetTestPropertyRequest request, ServerCallContext context)
         {
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             TestProperty testProperty;
             using (definition.AcquireModelReadLock())
             {
@@ -242,8 +240,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                     PromptOnStart = requestedItem.IsPromptOnStartActivated
                 };
             }
-            GetTestPropertyResponse response = new GetTestPropertyResponse { TestProperty = testProperty };
-            return response;
+            return new GetTestPropertyResponse { TestProperty = testProperty };
         }
 
         /// <inheritdoc />
@@ -257,7 +254,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 throw new RpcException(new Status(StatusCode.FailedPrecondition, LocalizedStrings.LoggingSpecificationDocument_SetTestProperty_TestSessionLocked));
             }
 
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             using (var transactionInProgress = definition.TransactionManager.BeginTransaction("SetTestProperty via automation"))
             {
                 var tdmsLoggingModel = GetTdmsLoggingModel(definition);
@@ -297,8 +294,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 transactionInProgress.Commit();
             }
             
-            SetTestPropertyResponse response = new SetTestPropertyResponse();
-            return response;
+            return new SetTestPropertyResponse();
         }
 
         /// <inheritdoc />
@@ -312,7 +308,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 throw new RpcException(new Status(StatusCode.FailedPrecondition, LocalizedStrings.LoggingSpecificationDocument_RemoveTestProperty_TestSessionLocked));
             }
 
-            LoggingSpecificationDefinition definition = (await ((IAutomationService)this).GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
+            LoggingSpecificationDefinition definition = (await this.GetDocumentAsync<LumberjackLoggingSpecificationDocument>(request.DocumentIdentifier)).LoggingSpecificationDefinition;
             using (var transactionInProgress = definition.TransactionManager.BeginTransaction("RemoveTestProperty via automation"))
             {
                 var tdmsLoggingModel = GetTdmsLoggingModel(definition);
@@ -330,8 +326,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 transactionInProgress.Commit();
             }
             
-            RemoveTestPropertyResponse response = new RemoveTestPropertyResponse();
-            return response;
+            return new RemoveTestPropertyResponse();
         }
         
         /// <summary>
