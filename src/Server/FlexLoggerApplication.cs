@@ -55,7 +55,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
                 request.ProjectPath);
             // Waits until the logging project has finished initializing, so clients never get a
             // reference to a half-loaded project.
-            await Context.FirstHost.GetSharedExportedValue<Lumberjack.Core.EnvoyManagement.LumberjackProjectLoadStatus>()
+            await Context.FirstHost.GetSharedExportedValue<LumberjackProjectLoadStatus>()
                 .ProjectInitialized;
             // Registers the project under its Guid so later calls on this connection can resolve
             // the returned reference.
@@ -127,7 +127,7 @@ namespace NationalInstruments.FlexLogger.Automation.Server
             {
                 // Same initialization wait and registration as in OpenProject, so a reference from
                 // either call behaves the same.
-                await Context.FirstHost.GetSharedExportedValue<Lumberjack.Core.EnvoyManagement.LumberjackProjectLoadStatus>()
+                await Context.FirstHost.GetSharedExportedValue<LumberjackProjectLoadStatus>()
                     .ProjectInitialized;
                 Context.AddObject(activeProject, activeProject.Guid);
                 response.ActiveProjectAvailable = true;
