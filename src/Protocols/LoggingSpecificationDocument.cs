@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace NationalInstruments.FlexLogger.Automation.Protocols {
 
-  /// <summary>Holder for reflection information generated from FlexLogger.Automation/FlexLogger.Automation.Protocols/LoggingSpecificationDocument.proto</summary>
+  /// <summary>Holder for reflection information generated from ConfigurationBasedSoftware/FlexLogger/Automation/FlexLogger.Automation.Protocols/LoggingSpecificationDocument.proto</summary>
   internal static partial class LoggingSpecificationDocumentReflection {
 
     #region Descriptor
